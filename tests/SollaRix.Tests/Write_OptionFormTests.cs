@@ -1,0 +1,59 @@
+using Xunit;
+
+namespace SollaRix.Tests
+{
+    public class Write_OptionFormTests
+    {
+        static Write_OptionForm OpenEnabled(mainForm main)
+        {
+            Write_OptionForm form = new Write_OptionForm(main);
+            form.Show();
+            form.W_OptionCheckBox.Checked = true;
+            return form;
+        }
+
+        [Fact]
+        public void TypedUserDataByteIsWrittenWithItsInverse()
+        {
+            using (mainForm main = new mainForm())
+            using (Write_OptionForm form = OpenEnabled(main))
+            {
+                Assert.True(form.W_OptionPanel.Enabled);
+                form.W_DataText0.Text = "12";
+                Assert.Equal("FFFFED12", form.W_Data0_Data1.Text);
+                form.W_DataText1.Text = "34";
+                Assert.Equal("CB34ED12", form.W_Data0_Data1.Text);
+            }
+        }
+
+        [Fact]
+        public void ChipModelChoosesTheUserMask()
+        {
+            using (mainForm main = new mainForm())
+            {
+                using (Write_OptionForm general = OpenEnabled(main))
+                {
+                    Assert.Equal("37C85AA5", general.W_RDP_USER.Text);
+                }
+                main.comboBox2.SelectedItem = "APM32F003";
+                using (Write_OptionForm apm = OpenEnabled(main))
+                {
+                    Assert.Equal("FFFF5AA5", apm.W_RDP_USER.Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void ReadProtectionBoxWritesItsHalf()
+        {
+            using (mainForm main = new mainForm())
+            using (Write_OptionForm form = OpenEnabled(main))
+            {
+                form.W_RDPCheckBox.Checked = true;
+                Assert.Equal("00FF", form.W_RDP_USER.Text.Substring(4));
+                form.W_RDPCheckBox.Checked = false;
+                Assert.Equal("5AA5", form.W_RDP_USER.Text.Substring(4));
+            }
+        }
+    }
+}
