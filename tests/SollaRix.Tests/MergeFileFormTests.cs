@@ -35,10 +35,14 @@ namespace SollaRix.Tests
             return path;
         }
 
+        static FieldInfo Field(string name)
+        {
+            return typeof(MergeFileForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+        }
+
         void Choose(string radioButton)
         {
-            FieldInfo field = typeof(MergeFileForm).GetField(radioButton, BindingFlags.NonPublic | BindingFlags.Instance);
-            ((RadioButton)field.GetValue(form)).Checked = true;
+            ((RadioButton)Field(radioButton).GetValue(form)).Checked = true;
         }
 
         string Merge(string file1, string file2)
@@ -90,7 +94,7 @@ namespace SollaRix.Tests
             MergeFileForm.binLine line = new MergeFileForm.binLine();
             line.startAddress = startAddress;
             line.lineData = data;
-            typeof(MergeFileForm).GetField(slot, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, line);
+            Field(slot).SetValue(form, line);
         }
 
         [Theory]
