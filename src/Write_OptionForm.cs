@@ -100,11 +100,10 @@ namespace SollaRix
                     if (!c.Name.Contains("RDP"))
                     { 
                         byte tag = Convert.ToByte(c.Tag.ToString(), 16);
-                        // Bits are tested against chars 0-1, where GenOptionLabel puts the
-                        // inverted user byte, not against the plain byte at chars 2-3. Every
-                        // CheckBox in the panel except the RDP one needs a non-null hex Tag, or
-                        // this throws.
-                        byte temp = Convert.ToByte(W_RDP_USER.Text.Substring(0, 2), 16);
+                        // Bits are tested against the plain user byte at chars 2-3; chars 0-1
+                        // hold its inverse. Every CheckBox in the panel except the RDP one needs
+                        // a non-null hex Tag, or this throws.
+                        byte temp = Convert.ToByte(W_RDP_USER.Text.Substring(2, 2), 16);
                         if ((temp & tag) != 0)
                         { 
                             flag = true;

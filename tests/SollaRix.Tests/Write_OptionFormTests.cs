@@ -26,18 +26,28 @@ namespace SollaRix.Tests
             }
         }
 
+        static bool[] UserBoxes(Write_OptionForm form)
+        {
+            return new[] { form.W_WDG_SW.Checked, form.W_IWDG_SW.Checked, form.W_WDG_RST.Checked,
+                form.W_LIRCEN.Checked, form.W_HIRCTRIM.Checked };
+        }
+
         [Fact]
         public void ChipModelChoosesTheUserMask()
         {
             using (mainForm main = new mainForm())
             {
+                // Enabling checks all five boxes, then shows the user byte's set bits as checked:
+                // the general mask leaves CF (0x10 and 0x20 clear), APM32F003's FF.
                 using (Write_OptionForm general = OpenEnabled(main))
                 {
-                    Assert.Equal("37C85AA5", general.W_RDP_USER.Text);
+                    Assert.Equal(new[] { true, true, true, false, false }, UserBoxes(general));
+                    Assert.Equal("FFFF5AA5", general.W_RDP_USER.Text);
                 }
                 main.comboBox2.SelectedItem = "APM32F003";
                 using (Write_OptionForm apm = OpenEnabled(main))
                 {
+                    Assert.Equal(new[] { true, true, true, true, true }, UserBoxes(apm));
                     Assert.Equal("FFFF5AA5", apm.W_RDP_USER.Text);
                 }
             }
