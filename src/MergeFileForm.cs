@@ -192,15 +192,17 @@ namespace SollaRix
                         currentBinLine.flag = false;
                         // The whole image is held in memory and sized from the file length, so the
                         // length has to fit in an int.
-                        FileStream fsBinToMerge = new FileStream(textbox.Text, FileMode.Open, FileAccess.Read);
-                        if (fsBinToMerge.Length <= 0)
+                        using (FileStream fsBinToMerge = new FileStream(textbox.Text, FileMode.Open, FileAccess.Read))
                         {
-                            MessageBox.Show(rmLanguage.GetString("errorFileText"), rmLanguage.GetString("errorText"));
-                            return false;
+                            if (fsBinToMerge.Length <= 0)
+                            {
+                                MessageBox.Show(rmLanguage.GetString("errorFileText"), rmLanguage.GetString("errorText"));
+                                return false;
+                            }
+                            currentBinLine.lineData = new Byte[fsBinToMerge.Length];
+                            fsBinToMerge.Read(currentBinLine.lineData, 0, (int)fsBinToMerge.Length);
+                            fsBinToMerge.Close();
                         }
-                        currentBinLine.lineData = new Byte[fsBinToMerge.Length];
-                        fsBinToMerge.Read(currentBinLine.lineData, 0, (int)fsBinToMerge.Length);
-                        fsBinToMerge.Close();
                         // The image is placed at an address typed by the user, given in
                         // hexadecimal.
                         StartAddress StartAddress = new StartAddress();
@@ -229,6 +231,12 @@ namespace SollaRix
                                 fileBin2 = currentBinLine;
                             }
                             beforeBinLine = currentBinLine;
+                        }
+                        else
+                        {
+                            // A cancelled start address leaves the slot as it was, so the caller
+                            // clears the path.
+                            return false;
                         }
                     }
                 }
@@ -315,39 +323,48 @@ namespace SollaRix
         public void MergeFile(object fileObject)
         {
             string[] fileName = (string[])fileObject;
-            // Invoke runs UpdateStatus on the UI thread. It is reached only when the write
-            // succeeded, so a failed merge leaves the form open.
-            UpdateStatusDelegate updateDelegate = UpdateStatus;
-            if (isHex)
+            try
             {
-                List<string> hexStrings = ReadFile(fileName);
-                if (hexStrings == null)
-                    return;
-                if (WriteFile(hexStrings, fileName[0]))
+                // Invoke runs UpdateStatus on the UI thread. It is reached only when the write
+                // succeeded, so a failed merge leaves the form open.
+                UpdateStatusDelegate updateDelegate = UpdateStatus;
+                if (isHex)
                 {
-                    this.Invoke(updateDelegate);
+                    List<string> hexStrings = ReadFile(fileName);
+                    if (hexStrings == null)
+                        return;
+                    if (WriteFile(hexStrings, fileName[0]))
+                    {
+                        this.Invoke(updateDelegate);
+                    }
                 }
-            }
-            if (isBin)
-            {
-                // Both slots must already hold an image, or nothing is written.
-                if (fileBin1.lineData != null && fileBin2.lineData != null)
+                if (isBin)
                 {
-                    if (WriteFile(fileName[0]))
+                    // Both slots must already hold an image, or nothing is written.
+                    if (fileBin1.lineData != null && fileBin2.lineData != null)
+                    {
+                        if (WriteFile(fileName[0]))
+                        {
+                            this.Invoke(updateDelegate);
+                        }
+                    }
+                }
+                if (isS19)
+                {
+                    List<string> hexStrings = ReadFileS19(fileName);
+                    if (hexStrings == null)
+                        return;
+                    if (WriteFile(hexStrings, fileName[0]))
                     {
                         this.Invoke(updateDelegate);
                     }
                 }
             }
-            if (isS19)
+            catch (Exception ee)
             {
-                List<string> hexStrings = ReadFileS19(fileName);
-                if (hexStrings == null)
-                    return;
-                if (WriteFile(hexStrings, fileName[0]))
-                {
-                    this.Invoke(updateDelegate);
-                }
+                // The merge runs on a worker thread, so a file that cannot be read or written
+                // is reported here rather than ending the program.
+                MessageBox.Show(ee.Message, rmLanguage.GetString("errorText"));
             }
         }
         /// <summary>
@@ -492,8 +509,8 @@ namespace SollaRix
         #endregion
         #region S19
         /// <summary>
-        /// Same line split as for Hex, but every line is kept, including both files' header and
-        /// termination records.
+        /// Same line split as for Hex, and every line is kept but the termination records (S7, S8,
+        /// S9) before the last line, so the merged output ends with a single one.
         /// </summary>
         private List<string> ThreadS19(List<string> strList)
         {
@@ -513,7 +530,8 @@ namespace SollaRix
                        
                         tempStr = result.Substring(0, index);
                         tempStr = tempStr.Trim();
-                        hexStrings.Add(tempStr);
+                        if (!(tempStr.StartsWith("S7") || tempStr.StartsWith("S8") || tempStr.StartsWith("S9")))
+                            hexStrings.Add(tempStr);
                         result = result.Substring(index + 2);
                         index = result.IndexOf("\r\n");
                     }
@@ -722,11 +740,11 @@ namespace SollaRix
                             case "S5":
                                 break;
                             case "S7":
-                                continue;
+                                break;
                             case "S8":
-                                continue;
+                                break;
                             case "S9":
-                                continue;
+                                break;
                         }
                         result = result.Substring(index + 2);
                         index = result.IndexOf("\r\n");
