@@ -316,7 +316,7 @@ namespace SollaRix
                 }
                 hexStrings.Add(tempStr);
             }
-            return ThreadS19(hexStrings);
+            return SplitS19Lines(hexStrings);
         }
         #endregion
         #region Merge File Fund
@@ -442,7 +442,7 @@ namespace SollaRix
                 }
                 hexStrings.Add(tempStr);
             }
-            return ThreatHex(hexStrings);
+            return SplitHexLines(hexStrings);
         }
         private bool WriteFile(List<string> strList, string outFileName)
         {
@@ -465,7 +465,7 @@ namespace SollaRix
         /// Splits the ordered text into lines on "\r\n" only. Every end-of-file record except the
         /// final one is dropped, so a single one ends the merged output.
         /// </summary>
-        private List<string> ThreatHex(List<string> strList)
+        private List<string> SplitHexLines(List<string> strList)
         {
             try
             {
@@ -512,7 +512,7 @@ namespace SollaRix
         /// Same line split as for Hex, and every line is kept but the termination records (S7, S8,
         /// S9) before the last line, so the merged output ends with a single one.
         /// </summary>
-        private List<string> ThreadS19(List<string> strList)
+        private List<string> SplitS19Lines(List<string> strList)
         {
             try
             {
