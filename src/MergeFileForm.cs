@@ -566,7 +566,7 @@ namespace SollaRix
                 {
                     string result = string.Empty;
                     int nowBaseAddress = 0;
-                    int nowBaseAddress1 = 0;
+                    int nowByteCount = 0;
                     const string endString = ":00000001FF";
                     // Only files that contain an extended linear address record are measured. A
                     // file without one adds no entry, and the method then returns null.
@@ -593,7 +593,7 @@ namespace SollaRix
                         {
                             string str = result.Substring(0, index);
                             nowBaseAddress += Convert.ToInt32(str.Substring(3, 4), 16);
-                            nowBaseAddress1 += Convert.ToInt32(str.Substring(1, 2), 16);
+                            nowByteCount += Convert.ToInt32(str.Substring(1, 2), 16);
                             result = result.Substring(index + 2);
                             index = result.IndexOf("\r\n");
                             while (index != -1)
@@ -601,7 +601,7 @@ namespace SollaRix
                                 str = result.Substring(0, index);
                                 if (str.StartsWith(endString))
                                 {
-                                    start.Add(new int[] { i, nowBaseAddress, nowBaseAddress1 });
+                                    start.Add(new int[] { i, nowBaseAddress, nowByteCount });
                                     break;
                                 }
                                 // Record type "00" (characters 7 to 8) is data; its length byte is
@@ -609,7 +609,7 @@ namespace SollaRix
                                 // and the method returns null.
                                 if (str.Substring(7, 2) == "00")
                                 {
-                                    nowBaseAddress1 += Convert.ToInt32(str.Substring(1, 2), 16);
+                                    nowByteCount += Convert.ToInt32(str.Substring(1, 2), 16);
                                 }
                                 result = result.Substring(index + 2);
                                 index = result.IndexOf("\r\n");
@@ -666,7 +666,7 @@ namespace SollaRix
                 {
                     string result = fileName[i].Trim();
                     int nowBaseAddress = 0;
-                    int nowBaseAddress1 = 0;
+                    int nowByteCount = 0;
                     bool first = true;
                     // A trimmed text with fewer than two or an odd number of characters is
                     // rejected before any record is read.
@@ -681,7 +681,7 @@ namespace SollaRix
                         // stored at that point.
                         if(index==-1)
                         {
-                            start.Add(new int[] { i, nowBaseAddress, nowBaseAddress1 });
+                            start.Add(new int[] { i, nowBaseAddress, nowByteCount });
                             break;
                         }
                         // result always begins at the current record, so its first two characters
@@ -701,11 +701,11 @@ namespace SollaRix
                                         // The count byte covers the address bytes and checksum. An
                                         // S1 count of 0x13 (19) therefore holds 19 - 2 - 1 = 16
                                         // data bytes; S2 subtracts 4 and S3 subtracts 5.
-                                        nowBaseAddress1 +=  Convert.ToInt32(result.Substring(2, 2), 16) - 3;
+                                        nowByteCount +=  Convert.ToInt32(result.Substring(2, 2), 16) - 3;
                                     }
                                     else
                                     {
-                                        nowBaseAddress1 +=  Convert.ToInt32(result.Substring(2, 2), 16) - 3;
+                                        nowByteCount +=  Convert.ToInt32(result.Substring(2, 2), 16) - 3;
                                     }
                                     break;
                                 }
@@ -715,11 +715,11 @@ namespace SollaRix
                                     {
                                         nowBaseAddress = Convert.ToInt32(result.Substring(4, 6), 16);
                                         first = false;
-                                        nowBaseAddress1 +=  Convert.ToInt32(result.Substring(2, 2), 16) - 4;
+                                        nowByteCount +=  Convert.ToInt32(result.Substring(2, 2), 16) - 4;
                                     }
                                     else
                                     {
-                                        nowBaseAddress1 +=  Convert.ToInt32(result.Substring(2, 2), 16) - 4;
+                                        nowByteCount +=  Convert.ToInt32(result.Substring(2, 2), 16) - 4;
                                     }
                                     break;
                                 }
@@ -729,11 +729,11 @@ namespace SollaRix
                                     {
                                         nowBaseAddress = Convert.ToInt32(result.Substring(4, 8), 16);
                                         first = false;
-                                        nowBaseAddress1 +=  Convert.ToInt32(result.Substring(2, 2), 16) - 5;
+                                        nowByteCount +=  Convert.ToInt32(result.Substring(2, 2), 16) - 5;
                                     }
                                     else
                                     {
-                                        nowBaseAddress1 +=  Convert.ToInt32(result.Substring(2, 2), 16) - 5;
+                                        nowByteCount +=  Convert.ToInt32(result.Substring(2, 2), 16) - 5;
                                     }
                                     break;
                                 }
