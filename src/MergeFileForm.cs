@@ -205,11 +205,11 @@ namespace SollaRix
                         }
                         // The image is placed at an address typed by the user, given in
                         // hexadecimal.
-                        StartAddress StartAddress = new StartAddress();
-                        StartAddress.ShowDialog();
-                        if (DialogResult.OK == StartAddress.DialogResult)
+                        StartAddress startAddressDialog = new StartAddress();
+                        startAddressDialog.ShowDialog();
+                        if (DialogResult.OK == startAddressDialog.DialogResult)
                         {
-                            if (StartAddress.startAddressHex == string.Empty)
+                            if (startAddressDialog.startAddressHex == string.Empty)
                             {
                                 MessageBox.Show(rmLanguage.GetString("enterStartAddressError"), rmLanguage.GetString("errorText"));
                                 return false;
@@ -218,7 +218,7 @@ namespace SollaRix
                             // top bit set come back negative ("FFFFFFFF" gives -1). Text that is
                             // not hex, or is too long, throws and ends in the generic file error
                             // below.
-                            currentBinLine.startAddress = Convert.ToInt32(StartAddress.startAddressHex, 16);
+                            currentBinLine.startAddress = Convert.ToInt32(startAddressDialog.startAddressHex, 16);
                             // Copying currentBinLine, whose flag is false, also clears the slot's
                             // flag. So a later pick goes only to the slot whose button was
                             // pressed.
@@ -319,7 +319,7 @@ namespace SollaRix
             return SplitS19Lines(hexStrings);
         }
         #endregion
-        #region Merge File Fund
+        #region Merge File
         public void MergeFile(object fileObject)
         {
             string[] fileName = (string[])fileObject;
