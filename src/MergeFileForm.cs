@@ -309,12 +309,10 @@ namespace SollaRix
             List<string> hexStrings = new List<string>();
             for (int i = 1; i < fileName.Length; ++i)
             {
-                string tempStr = string.Empty;
                 using (StreamReader sReader = new StreamReader(fileName[i]))
                 {
-                    tempStr += sReader.ReadToEnd();
+                    hexStrings.Add(sReader.ReadToEnd());
                 }
-                hexStrings.Add(tempStr);
             }
             return SplitS19Lines(hexStrings);
         }
@@ -398,7 +396,7 @@ namespace SollaRix
                 Byte[] blankBuffer = new Byte[highAddress - lowAddress - currentBinLine.lineData.Length];
                 for (int i = 0; i < blankBuffer.Length; i++)
                 {
-                    blankBuffer[i] = (Byte)0xFF;
+                    blankBuffer[i] = 0xFF;
                 }
 
                 using (FileStream Writer = new FileStream(filename, FileMode.Create, FileAccess.Write))
@@ -435,12 +433,10 @@ namespace SollaRix
             List<string> hexStrings = new List<string>();
             for (int i = 1; i < fileName.Length; ++i)
             {
-                string tempStr = string.Empty;
                 using (StreamReader sReader = new StreamReader(fileName[i]))
                 {
-                    tempStr += sReader.ReadToEnd();
+                    hexStrings.Add(sReader.ReadToEnd());
                 }
-                hexStrings.Add(tempStr);
             }
             return SplitHexLines(hexStrings);
         }
@@ -558,11 +554,9 @@ namespace SollaRix
         {
             try
             {
-                string[] fileName = new string[strList.Count];
-                strList.CopyTo(fileName);
                 List<int[]> start = new List<int[]>();
                 int i;
-                for (i = 0; i < fileName.Length; i++)
+                for (i = 0; i < strList.Count; i++)
                 {
                     string result = string.Empty;
                     int nowBaseAddress = 0;
@@ -570,11 +564,11 @@ namespace SollaRix
                     const string endString = ":00000001FF";
                     // Only files that contain an extended linear address record are measured. A
                     // file without one adds no entry, and the method then returns null.
-                    int index = fileName[i].IndexOf(":02000004");
+                    int index = strList[i].IndexOf(":02000004");
                     if (index != -1)
                     {
                         index += ":02000004".Length;
-                        result = fileName[i].Substring(index);
+                        result = strList[i].Substring(index);
                         // The record's four data digits are the upper 16 bits, e.g.
                         // ":020000040800..." gives 0x0800 << 16 = 0x08000000.
                         nowBaseAddress = Convert.ToInt32(result.Substring(0, 4), 16) << 16;
@@ -659,12 +653,10 @@ namespace SollaRix
         {
             try
             {
-                string[] fileName = new string[strList.Count];
-                strList.CopyTo(fileName);
                 List<int[]> start = new List<int[]>();
-                for (int i = 0; i < fileName.Length; i++)
+                for (int i = 0; i < strList.Count; i++)
                 {
-                    string result = fileName[i].Trim();
+                    string result = strList[i].Trim();
                     int nowBaseAddress = 0;
                     int nowByteCount = 0;
                     bool first = true;
