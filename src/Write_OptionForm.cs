@@ -26,7 +26,7 @@ namespace SollaRix
 
             // The controls must exist before their text is set, so this runs after
             // InitializeComponent and after rm is chosen.
-            getLangeuageText(rm);
+            getLanguageText(rm);
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace SollaRix
                 }
                 else
                 { 
-                    byte a = GetUserCongig();
+                    byte a = GetUserConfig();
                     byte b = (byte)(~a);
                     GenOptionLabel(a, b, W_RDP_USER, 0);
                 }
@@ -179,7 +179,7 @@ namespace SollaRix
         /// 获取用户配置字节的值
         /// </summary>
         /// <returns>用户配置字节的值</returns>
-        private byte GetUserCongig()
+        private byte GetUserConfig()
         {
             byte nTag = 0XF8;
             if (mainFrm.comboBox2.Text.Contains("APM32F003"))
@@ -426,7 +426,7 @@ namespace SollaRix
         /// 加载语言文件
         /// </summary>
         /// <param name="rm">资源文件</param>
-        private void getLangeuageText(System.Resources.ResourceManager rm)
+        private void getLanguageText(System.Resources.ResourceManager rm)
         {
             this.Text = rm.GetString("writeOptionByte");
             W_OptionCheckBox.Text = rm.GetString("W_OptionCheckBox");
