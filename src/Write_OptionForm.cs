@@ -406,11 +406,10 @@ namespace SollaRix
         /// <param name="pos">选项字截取位置</param>
         private void GenOptionLabel(byte Code, byte nCode, Label OptLabel, int pos)
         {
-            string str = "";
             // Each 4-char pair holds the inverted byte followed by the byte itself. For example,
             // Code 0x12 gives nCode 0xED and the text "ED12". Remove followed by Insert keeps the
             // label length, so pos must leave 4 chars in range: 0 or 4 for the 8-char labels.
-            str = nCode.ToString("X2") + Code.ToString("X2");
+            string str = nCode.ToString("X2") + Code.ToString("X2");
             OptLabel.Text = OptLabel.Text.Remove(pos, 4).Insert(pos, str);
         }
 
