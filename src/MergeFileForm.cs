@@ -205,7 +205,7 @@ namespace SollaRix
                         }
                         // The image is placed at an address typed by the user, given in
                         // hexadecimal.
-                        StartAddress startAddressDialog = new StartAddress();
+                        StartAddress startAddressDialog = new StartAddress(rmLanguage);
                         startAddressDialog.ShowDialog();
                         if (DialogResult.OK == startAddressDialog.DialogResult)
                         {

@@ -13,7 +13,6 @@ namespace SollaRix
     public class StartAddress : Form
     {
         public string startAddressHex = string.Empty;
-        private ResourceManager rmLanguage = null;
 
         #region Controls
         private IContainer components = null;
@@ -23,18 +22,11 @@ namespace SollaRix
         private Button btnCancel;
         #endregion
 
-        public StartAddress()
+        /// <param name="rmLanguage">The caller's language table, already chosen by languageSelect.</param>
+        public StartAddress(ResourceManager rmLanguage)
         {
             InitializeComponent();
 
-            if (mainForm.languageSelect == 1)
-            {
-                rmLanguage = new ResourceManager(typeof(SollaRix.Chinese));
-            }
-            else
-            {
-                rmLanguage = new ResourceManager(typeof(SollaRix.English));
-            }
             this.Text = rmLanguage.GetString("enterStartAddress");
             lblStartAddress.Text = rmLanguage.GetString("enterStartAddress0x");
             btnOK.Text = rmLanguage.GetString("enterOK");
